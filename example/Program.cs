@@ -16,7 +16,7 @@ namespace Plugin.Example
                 .WriteTo.IikoSink(CultureInfo.GetCultureInfo("ru-RU")).CreateLogger())
             {
                 log.Information("Запущен {PluginName:l} версии {ReleaseVersion:l}", Consts.PluginName, Consts.ReleaseVersion);
-                log.Warning("Нет связи с сервером, повтор через {Seconds} с", 2.5);
+                log.Warning("Повтор через {Seconds} с", 2.5);
                 log.Error(new InvalidOperationException("заказ не найден"), "Не удалось закрыть заказ");
             }
         }

@@ -1,5 +1,4 @@
-// Заглушка API хост-программы iiko Front (Resto.Front.Api): только то, что вызывает плагин.
-// Внутри iiko Front её заменяет настоящий пакет Resto.Front.Api.
+// Заглушка API хоста iiko Front (Resto.Front.Api): только то, что вызывает плагин.
 using Console = System.Console;
 using Exception = System.Exception;
 
@@ -17,7 +16,7 @@ namespace Resto.Front.Api
     }
 
     /// <summary>
-    /// Лог плагина: пишет каждую запись одной строкой с уровнем в стандартный вывод.
+    /// Лог плагина: каждая запись — строка с уровнем в стандартном выводе.
     /// </summary>
     public class PluginLog
     {

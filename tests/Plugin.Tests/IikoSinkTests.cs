@@ -30,7 +30,7 @@ namespace Plugin.Tests
             {
                 Console.SetOut(standardOutput);
             }
-            return output.ToString().Replace("\r\n", "\n");
+            return output.ToString();
         }
 
         [Fact]
