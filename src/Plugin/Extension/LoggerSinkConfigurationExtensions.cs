@@ -1,5 +1,6 @@
 using IFormatProvider = System.IFormatProvider;
 using LoggerConfiguration = Serilog.LoggerConfiguration;
+using LoggerSinkConfiguration = Serilog.Configuration.LoggerSinkConfiguration;
 
 // ReSharper disable once CheckNamespace
 namespace Plugin.Extension
@@ -10,7 +11,7 @@ namespace Plugin.Extension
     public static class LoggerSinkConfigurationExtensions
     {
         public static LoggerConfiguration IikoSink(
-            this Serilog.Configuration.LoggerSinkConfiguration loggerConfiguration,
+            this LoggerSinkConfiguration loggerConfiguration,
             IFormatProvider formatProvider = null)
         {
             return loggerConfiguration.Sink(new LogEventSinks.IikoSink(formatProvider));
